@@ -1,0 +1,14 @@
+namespace std
+{
+    /// <summary>
+    /// Opaque 8-byte native block; Size must match the native object, never read from managed code.
+    /// </summary>
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size = 8), System.Runtime.CompilerServices.NativeCppClass]
+    internal struct _System_error_category
+    { // storage for _System_error_category
+	    /// <summary>
+	    /// Placeholder field that only fills the declared size.
+	    /// </summary>
+	    private long _Addr;
+    }
+}
