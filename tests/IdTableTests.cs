@@ -54,7 +54,7 @@ namespace CDTOPOGRAFIA_MGD.Tests
         [InlineData("std.error_condition", 16)]
         public void NativeBlocksKeepTheirSizes(string name, int size)
         {
-            Assert.Equal(size, Marshal.SizeOf(typeof(RILIEVO).Assembly.GetType(name, true)!));
+            Assert.Equal(size, Marshal.SizeOf(typeof(RILIEVO).Assembly.GetType(name, true)));
         }
     }
 }
