@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using CDTOPOGRAFIA_MGD;
 using Xunit;
 
 namespace CDTOPOGRAFIA_MGD.Tests
