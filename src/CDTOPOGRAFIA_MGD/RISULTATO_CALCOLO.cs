@@ -4,7 +4,7 @@ using MGD.MationDge;
 namespace CDTOPOGRAFIA_MGD
 {
     /// <summary>
-    /// Calculation result ids; _A and _C pairs hold two coordinate sets, each with its error terms.
+    /// Calculation result ids: _A and _C hold two coordinate sets; only the _A set has error terms.
     /// </summary>
     public enum RISULTATO_CALCOLO
     {

@@ -69,7 +69,7 @@ namespace CDTOPOGRAFIA_MGD
 
 
         /// <summary>
-        /// Offset field ids; the LA_ prefix is kept as it stands.
+        /// Offset field ids.
         /// </summary>
         public enum SQUADRO_04
         {
